@@ -1,0 +1,35 @@
+using System;
+using System.Linq;
+using System.Linq.Dynamic;
+using RalreRen.Utility;
+using System.Data.Linq;
+using RalreRen.HRMS.HRMSData.Common;
+using RalreRen.Model.HRMS;
+
+namespace RalreRen.HRMS.HRMSData.Payroll
+{
+	public class prrunDal : BaseDal
+	{
+		///<summary>
+        /// 自动定义功资次数
+        ///</summary>
+		public string GetNewRun(DateTime dt)
+        {
+            string strRunNumber = string.Empty;
+            try{
+				
+                // Max over an empty set returns null here, which starts a new numbering for the
+                // date.
+                string max = gDB.tprruns.Where(p => p.rndt.Value == dt).Select(p => p.rnno).Max();
+                if (max == null)
+                    strRunNumber = dt.ToString("yyyyMM") + "001";
+                else
+                    strRunNumber = (Convert.ToDouble(max) + 1).ToString();
+
+			} catch(Exception e){
+				throw e;
+			}
+            return strRunNumber;
+        }
+	}
+}
