@@ -1,12 +1,11 @@
 namespace RalreRen.HRMS.HRMSData.Attendance
 {
     using RalreRen.HRMS.HRMSData.Common;
-    using RalreRen.HRMS.HRMSData.Extension;
     using RalreRen.Model.Common;
     using RalreRen.Utility;
     using System;
     using System.Collections.Generic;
-    using System.Linq.Dynamic;
+    using System.Linq.Dynamic.Core;
 
     /// <summary>
     /// 員工日出勤異常區塊功能

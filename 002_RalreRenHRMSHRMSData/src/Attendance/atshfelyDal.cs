@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using RalreRen.HRMS.HRMSData.Common;
 using RalreRen.Model.Common;
 using RalreRen.Model.HRMS;

@@ -1,4 +1,3 @@
-using RalreRen.DataAccess;
 using System.Data.OracleClient;
 using RalreRen.HRMS.HRMSData.Common;
 using RalreRen.Utility;

@@ -7,7 +7,7 @@ using RalreRen.Model.Common;
 using RalreRen.Utility;
 using System.Data;
  
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using RalreRen.HRMS.HRMSData.Common;
 
 namespace RalreRen.HRMS.HRMSData.Payroll

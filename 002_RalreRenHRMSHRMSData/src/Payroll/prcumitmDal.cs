@@ -6,7 +6,7 @@ using RalreRen.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace RalreRen.HRMS.HRMSData.Payroll
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using RalreRen.Utility;
 using System.Data.Linq;
 using RalreRen.HRMS.HRMSData.Common;

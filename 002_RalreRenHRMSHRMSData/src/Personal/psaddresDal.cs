@@ -1,4 +1,4 @@
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using RalreRen.Utility;
 using System.Data.Linq;
 using RalreRen.HRMS.HRMSData.Common;

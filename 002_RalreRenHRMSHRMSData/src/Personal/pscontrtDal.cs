@@ -6,7 +6,7 @@ using System.Linq;
 using System.Data;
 using System.Dynamic;
 using RalreRen.Model.HRMS;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using RalreRen.HRMS.HRMSData.Common;
 
 namespace RalreRen.HRMS.HRMSData.Personal

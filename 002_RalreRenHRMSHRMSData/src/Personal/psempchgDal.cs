@@ -1,7 +1,7 @@
 #region Refrences
 
 using System.Data.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using RalreRen.HRMS.HRMSData.Common;
 using RalreRen.Model.Common;
 using RalreRen.Model.HRMS;

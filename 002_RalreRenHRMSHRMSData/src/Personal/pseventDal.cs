@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
-using RalreRen.DataAccess;
+using System.Linq.Dynamic.Core;
 using System.Data;
 using RalreRen.HRMS.HRMSData.Common;
 using RalreRen.Model.HRMS;

@@ -5,9 +5,7 @@ using System.Security;
 using System.Security.Permissions;
 using RalreRen.Common;
 using RalreRen.HRMS.HRMSCore;
-using RalreRen.Model.Const;
 using RalreRen.Model.HRMS;
-using RalreRen.Model.Security;
 using RalreRen.Utility;
 
 namespace RalreRen.HRMS.HRMSData.Personal

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using RalreRen.DataAccess;
 using System.Linq.Expressions;
 using RalreRen.HRMS.HRMSData.Common;
 using RalreRen.Model.HRMS;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Dynamic.Core;
 
 using RalreRen.HRMS.HRMSData.Common;
 using HR = RalreRen.Model.HRMS;
