@@ -21,7 +21,10 @@ namespace RalreRen.Model.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string hr005ConnectionString {
             get {
-                return ((string)(this["hr005ConnectionString"]));
+                // .NET Framework's settings provider reads the connectionStrings entry named after
+                // the setting; Mono's does not, so the entry is read here on both.
+                global::System.Configuration.ConnectionStringSettings entry = global::System.Configuration.ConfigurationManager.ConnectionStrings["RalreRen.Model.Properties.Settings.hr005ConnectionString"];
+                return entry != null ? entry.ConnectionString : ((string)(this["hr005ConnectionString"]));
             }
         }
     }

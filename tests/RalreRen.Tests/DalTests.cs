@@ -41,13 +41,13 @@ namespace RalreRen.Tests
             return rows.Select(r => string.Join("/", names.Select(n => r.GetType().GetProperty(n).GetValue(r)))).ToArray();
         }
 
-        private static List<object> Select(BaseDalOf dal, List<ColumnInfo> filter)
+        private static List<object> Select(SelectMethod dal, List<ColumnInfo> filter)
         {
             int total = 0;
             return dal(filter, false, 0, 0, ref total);
         }
 
-        private delegate List<object> BaseDalOf(List<ColumnInfo> parameter, bool paging, int start, int num, ref int total);
+        private delegate List<object> SelectMethod(List<ColumnInfo> parameter, bool paging, int start, int num, ref int total);
 
         [Fact]
         public void CalendarDaysFromStartUpToEnd()
