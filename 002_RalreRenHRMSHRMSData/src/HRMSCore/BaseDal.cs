@@ -49,13 +49,21 @@ namespace RalreRen.HRMS.HRMSCore
                 string[] parts = info.ColumnName.Split('|');
                 string column = parts[parts.Length - 1] == "stfn" ? "ntnm" : parts[parts.Length - 1];
                 if (parts[0] == "from")
-                    where.Append(" and " + column + " >= " + Literal(DateTime.Parse(info.ColumnValue).Date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)));
+                    where.Append(" and " + column + " >= " + DayLiteral(info.ColumnValue, 0));
                 else if (parts[0] == "to")
-                    where.Append(" and " + column + " < " + Literal(DateTime.Parse(info.ColumnValue).Date.AddDays(1).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)));
+                    where.Append(" and " + column + " < " + DayLiteral(info.ColumnValue, 1));
                 else
                     where.Append(" and " + column + ".Contains(" + Literal(info.ColumnValue) + ")");
             }
             return where.ToString();
+        }
+
+        /// <summary>
+        /// The start of the day the value names, moved on by days, as a literal.
+        /// </summary>
+        private static string DayLiteral(string value, int days)
+        {
+            return Literal(DateTime.Parse(value).Date.AddDays(days).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
         }
 
         private static string Literal(string value)
