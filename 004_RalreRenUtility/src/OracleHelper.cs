@@ -80,7 +80,7 @@ namespace RalreRen.Utility
 
         private static DbParameter AddParameter(DbCommand command, string name, object value)
         {
-            DbParameter parameter = Factory.CreateParameter();
+            DbParameter parameter = command.CreateParameter();
             parameter.ParameterName = name;
             parameter.Value = value ?? DBNull.Value;
             command.Parameters.Add(parameter);
