@@ -108,7 +108,7 @@ namespace RalreRen.Tests
             var day = new DateTime(2024, 3, 5);
             Assert.Equal("202403001", new prrunDal().GetNewRun(day));
             db.Execute("insert into tprrun (rnno, rndt) values ('202403001', @p0), ('202403002', @p0), ('202403009', @p1)", day, day.AddDays(1));
-            Assert.Equal("202403003", new prrunDal().GetNewRun(day));
+            Assert.Equal("202403010", new prrunDal().GetNewRun(day));
         }
 
         [Fact]

@@ -19,8 +19,9 @@ namespace RalreRen.HRMS.HRMSData.Payroll
             try{
 				
                 // Max over an empty set returns null here, which starts a new numbering for the
-                // date.
-                string max = gDB.tprruns.Where(p => p.rndt.Value == dt).Select(p => p.rnno).Max();
+                // month of the date.
+                DateTime month = new DateTime(dt.Year, dt.Month, 1), nextMonth = month.AddMonths(1);
+                string max = gDB.tprruns.Where(p => p.rndt.Value >= month && p.rndt.Value < nextMonth).Select(p => p.rnno).Max();
                 if (max == null)
                     strRunNumber = dt.ToString("yyyyMM") + "001";
                 else
