@@ -48,10 +48,11 @@ namespace RalreRen.HRMS.HRMSData.Personal
                                 ytxt=HRMSRes.ResourceManager.GetString(s.dfrs),
                                 p.rfid
                             };
-                // Distinct runs on the projected rows, so repeats made by the two joins to
+                // Distinct runs in memory on the projected rows, as the label texts come from
+                // HRMSRes and not from the database, so repeats made by the two joins to
                 // tstdefcfgs collapse only when every projected field, including both label texts,
                 // matches.
-                List<T> queryList = cust1.Distinct().Cast<T>().ToList<T>();
+                List<T> queryList = cust1.AsEnumerable().Distinct().Cast<T>().ToList<T>();
                 // The total is counted after Distinct and before paging, so it reports all
                 // matching rows, not just one page.
                 totalRecordCount = queryList.Count;
