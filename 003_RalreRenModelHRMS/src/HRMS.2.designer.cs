@@ -329,7 +329,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -363,6 +363,7 @@ namespace RalreRen.Model.HRMS
 					this.OntprpubrstChanging(value);
 					this.SendPropertyChanging();
 					this._tprpubrst.Entity = value;
+					this._rscd = (value != null) ? value.rscd : default(string);
 					this.SendPropertyChanged("tprpubrst");
 					this.OntprpubrstChanged();
 				}
@@ -383,6 +384,7 @@ namespace RalreRen.Model.HRMS
 					this.OntprsalitmChanging(value);
 					this.SendPropertyChanging();
 					this._tprsalitm.Entity = value;
+					this._itcd = (value != null) ? value.itcd : default(string);
 					this.SendPropertyChanged("tprsalitm");
 					this.OntprsalitmChanged();
 				}
@@ -403,6 +405,7 @@ namespace RalreRen.Model.HRMS
 					this.OntbscurncyChanging(value);
 					this.SendPropertyChanging();
 					this._tbscurncy.Entity = value;
+					this._crcd = (value != null) ? value.crcd : default(string);
 					this.SendPropertyChanged("tbscurncy");
 					this.OntbscurncyChanged();
 				}
@@ -655,7 +658,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -892,7 +895,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -926,6 +929,7 @@ namespace RalreRen.Model.HRMS
 					this.OntstcondtnChanging(value);
 					this.SendPropertyChanging();
 					this._tprcondtn.Entity = value;
+					this._cdno = (value != null) ? value.cdno : default(string);
 					this.SendPropertyChanged("tstcondtn");
 					this.OntstcondtnChanged();
 				}
@@ -1291,7 +1295,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -1345,6 +1349,7 @@ namespace RalreRen.Model.HRMS
 					this.OntprsaltypChanging(value);
 					this.SendPropertyChanging();
 					this._tprsaltyp.Entity = value;
+					this._stcd = (value != null) ? value.stcd : default(string);
 					this.SendPropertyChanged("tprsaltyp");
 					this.OntprsaltypChanged();
 				}
@@ -1365,6 +1370,7 @@ namespace RalreRen.Model.HRMS
 					this.OntprsaitfgChanging(value);
 					this.SendPropertyChanging();
 					this._tprsaitfg.Entity = value;
+					this._pari = (value != null) ? value.sifg : default(string);
 					this.SendPropertyChanged("tprsaitfg");
 					this.OntprsaitfgChanged();
 				}

@@ -412,7 +412,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -443,6 +443,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -461,6 +462,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbschgtyp.Entity = value;
+					this._ctcd = (value != null) ? value.ctcd : default(string);
 					this.SendPropertyChanged("tbschgtyp");
 				}
 			}
@@ -697,7 +699,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -728,6 +730,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tprrun.Entity = value;
+					this._rnno = (value != null) ? value.rnno : default(string);
 					this.SendPropertyChanged("tprrun");
 				}
 			}
@@ -746,6 +749,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tprsalitm.Entity = value;
+					this._itcd = (value != null) ? value.itcd : default(string);
 					this.SendPropertyChanged("tprsalitm");
 				}
 			}
@@ -764,6 +768,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscurncy.Entity = value;
+					this._crcd = (value != null) ? value.crcd : default(string);
 					this.SendPropertyChanged("tbscurncy");
 				}
 			}
@@ -1080,7 +1085,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -1111,6 +1116,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tprpayday.Entity = value;
+					this._pdcd = (value != null) ? value.pdcd : default(string);
 					this.SendPropertyChanged("tprpayday");
 				}
 			}
@@ -1129,6 +1135,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tprsalitm.Entity = value;
+					this._itcd = (value != null) ? value.itcd : default(string);
 					this.SendPropertyChanged("tprsalitm");
 				}
 			}
@@ -1147,6 +1154,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscurncy.Entity = value;
+					this._crcd = (value != null) ? value.crcd : default(string);
 					this.SendPropertyChanged("tbscurncy");
 				}
 			}

@@ -133,10 +133,9 @@ namespace RalreRen.Model.HRMS
         }
         
         /// <summary>
-        /// CanBeNull=false makes the mapping reject null here, even though the DbType does not say
-        /// NOT NULL.
+        /// Nullable, like the column: the DbType does not say NOT NULL.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
         public string rfid
         {
             get
@@ -155,8 +154,8 @@ namespace RalreRen.Model.HRMS
         }
         
         /// <summary>
-        /// The link is found through emno (ThisKey). This setter only swaps the referenced object
-        /// and raises events under the name "tpsperson". It does not write emno.
+        /// The link is found through emno (ThisKey). This setter swaps the referenced object, copies
+        /// its emno into emno and raises events under the name "tpsperson".
         /// </summary>
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name="tpsperson_tpsphoto", Storage="_tpsperson", ThisKey="emno", IsForeignKey=true)]
         public tpsperson tpsperson
@@ -171,6 +170,7 @@ namespace RalreRen.Model.HRMS
                 {
                     this.SendPropertyChanging();
                     this._tpsperson.Entity = value;
+                    this._emno = (value != null) ? value.emno : default(string);
                     this.SendPropertyChanged("tpsperson");
                 }
             }
@@ -568,9 +568,9 @@ namespace RalreRen.Model.HRMS
         }
         
         /// <summary>
-        /// Not nullable in the mapping, and it is the key for the tstrecst link.
+        /// Nullable, and it is the key for the tstrecst link.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
         public string rfid
         {
             get
@@ -594,9 +594,8 @@ namespace RalreRen.Model.HRMS
         }
         
         /// <summary>
-        /// Each of these four association setters only replaces the referenced object and raises
-        /// events under the association's name. None of them writes the matching key column named
-        /// in ThisKey.
+        /// Each of these four association setters replaces the referenced object, copies its key into
+        /// the column named in ThisKey and raises events under the association's name.
         /// </summary>
         [global::System.Data.Linq.Mapping.AssociationAttribute(Name="tpsperson_tpsquafca", Storage="_tpsperson", ThisKey="emno", IsForeignKey=true)]
         public tpsperson tpsperson
@@ -611,6 +610,7 @@ namespace RalreRen.Model.HRMS
                 {
                     this.SendPropertyChanging();
                     this._tpsperson.Entity = value;
+                    this._emno = (value != null) ? value.emno : default(string);
                     this.SendPropertyChanged("tpsperson");
                 }
             }
@@ -629,6 +629,7 @@ namespace RalreRen.Model.HRMS
                 {
                     this.SendPropertyChanging();
                     this._tbsqlfctn.Entity = value;
+                    this._qfcd = (value != null) ? value.qfcd : default(string);
                     this.SendPropertyChanged("tbsqlfctn");
                 }
             }
@@ -647,6 +648,7 @@ namespace RalreRen.Model.HRMS
                 {
                     this.SendPropertyChanging();
                     this._tbscontry.Entity = value;
+                    this._cocd = (value != null) ? value.cocd : default(string);
                     this.SendPropertyChanged("tbscontry");
                 }
             }
@@ -665,6 +667,7 @@ namespace RalreRen.Model.HRMS
                 {
                     this.SendPropertyChanging();
                     this._tstrecst.Entity = value;
+                    this._rfid = (value != null) ? value.rfid : default(string);
                     this.SendPropertyChanged("tstrecst");
                 }
             }

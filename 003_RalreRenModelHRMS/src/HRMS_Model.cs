@@ -495,10 +495,10 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// rfid is mapped with CanBeNull=false, the same as the NOT NULL key columns. It is also
-		/// the key behind tstrecst, guarded the same way as emno.
+		/// rfid is nullable, like its column. It is also the key behind tstrecst, guarded the same
+		/// way as emno.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -521,9 +521,9 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// This setter only replaces the entity held in the EntityRef. From then on
-		/// HasLoadedOrAssignedValue is true, and any direct set of bkcd throws. The same holds for
-		/// the other association properties and their key columns.
+		/// This setter replaces the entity held in the EntityRef and copies its key into bkcd. From
+		/// then on HasLoadedOrAssignedValue is true, and any direct set of bkcd throws. The same
+		/// holds for the other association properties and their key columns.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tbsbank_tpsaccont", Storage="_tbsbank", ThisKey="bkcd", IsForeignKey=true)]
 		public tbsbank tbsbank
@@ -538,6 +538,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbsbank.Entity = value;
+					this._bkcd = (value != null) ? value.bkcd : default(string);
 					this.SendPropertyChanged("tbsbank");
 				}
 			}
@@ -556,6 +557,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbsreltyp.Entity = value;
+					this._rtcd = (value != null) ? value.rtcd : default(string);
 					this.SendPropertyChanged("tbsreltyp");
 				}
 			}
@@ -574,6 +576,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbspaytyp.Entity = value;
+					this._ptcd = (value != null) ? value.ptcd : default(string);
 					this.SendPropertyChanged("tbspaytyp");
 				}
 			}
@@ -592,6 +595,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -610,6 +614,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tstrecst.Entity = value;
+					this._rfid = (value != null) ? value.rfid : default(string);
 					this.SendPropertyChanged("tstrecst");
 				}
 			}
@@ -899,7 +904,7 @@ namespace RalreRen.Model.HRMS
 		/// name comes from the member, so the column is rfid. Renaming the property renames the
 		/// mapped column.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rest", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rest", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -936,6 +941,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbsaddtyp.Entity = value;
+					this._atcd = (value != null) ? value.atcd : default(string);
 					this.SendPropertyChanged("tbsaddtyp");
 				}
 			}
@@ -954,6 +960,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbsarea.Entity = value;
+					this._arcd = (value != null) ? value.arcd : default(string);
 					this.SendPropertyChanged("tbsarea");
 				}
 			}
@@ -972,6 +979,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -994,6 +1002,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tstrecst.Entity = value;
+					this._rest = (value != null) ? value.rfid : default(string);
 					this.SendPropertyChanged("tstrecst");
 				}
 			}

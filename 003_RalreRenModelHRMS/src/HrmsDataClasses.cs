@@ -163,7 +163,7 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// Marked NOT NULL in the mapping. Like rfid, it should be set before insert, because the
+		/// Marked NOT NULL in the mapping. It should be set before insert, because the
 		/// setter accepts null without complaint.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_dmnm", DbType="VarChar(64) NOT NULL", CanBeNull=false)]
@@ -787,10 +787,9 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// CanBeNull=false tells the mapping to treat this value as never null, so it should be set
-		/// before the object is inserted.
+		/// Nullable, like the column.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -822,12 +821,13 @@ namespace RalreRen.Model.HRMS
 			}
 			set
 			{
-				// This setter only swaps the referenced entity and raises the change events. It
-				// writes nothing to _dtcd itself.
+				// This setter swaps the referenced entity, copies its key into _dtcd and raises
+				// the change events.
 				if ((this._tbsdomtyp.Entity != value))
 				{
 					this.SendPropertyChanging();
 					this._tbsdomtyp.Entity = value;
+					this._dtcd = (value != null) ? value.dtcd : default(string);
 					this.SendPropertyChanged("tbsdomtyp");
 				}
 			}
@@ -981,7 +981,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -1120,7 +1120,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

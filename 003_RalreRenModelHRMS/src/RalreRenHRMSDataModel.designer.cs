@@ -216,7 +216,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -251,6 +251,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbsctatyp.Entity = value;
+					this._ctcd = (value != null) ? value.ctcd : default(string);
 					this.SendPropertyChanged("tbsctatyp");
 				}
 			}
@@ -269,6 +270,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -287,6 +289,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tstrecst.Entity = value;
+					this._rfid = (value != null) ? value.rfid : default(string);
 					this.SendPropertyChanged("tstrecst");
 				}
 			}
@@ -423,7 +426,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ctnm", DbType="VarChar(64) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="ctnm", Storage="_ctnm", DbType="VarChar(64) NOT NULL", CanBeNull=false)]
 		public string crnm
 		{
 			get
@@ -639,7 +642,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -670,6 +673,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbsctrtyp.Entity = value;
+					this._ctcd = (value != null) ? value.ctcd : default(string);
 					this.SendPropertyChanged("tbsctrtyp");
 				}
 			}
@@ -688,6 +692,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -953,7 +958,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -984,6 +989,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}

@@ -183,7 +183,7 @@ namespace RalreRen.Model.HRMS
 		/// <summary>
 		/// rfid
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -217,6 +217,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbshldtyp.Entity = value;
+					this._htcd = (value != null) ? value.htcd : default(string);
 					this.SendPropertyChanged("tathldtyp");
 				}
 			}
@@ -238,6 +239,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tottype.Entity = value;
+					this._otcd = (value != null) ? value.otcd : default(string);
 					this.SendPropertyChanged("tottype");
 				}
 			}
@@ -259,6 +261,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}

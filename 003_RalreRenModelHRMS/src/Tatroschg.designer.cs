@@ -146,7 +146,7 @@ namespace RalreRen.Model.HRMS
 		/// <summary>
 		/// rfid
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -180,6 +180,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}

@@ -178,7 +178,7 @@ namespace RalreRen.Model.HRMS
 		/// <summary>
 		/// rfid
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -233,6 +233,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tatroster.Entity = value;
+					this._rscd = (value != null) ? value.rscd : default(string);
 					this.SendPropertyChanged("tatroster");
 				}
 			}
@@ -254,6 +255,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tatshift.Entity = value;
+					this._sfcd = (value != null) ? value.sfcd : default(string);
 					this.SendPropertyChanged("tatshift");
 				}
 			}

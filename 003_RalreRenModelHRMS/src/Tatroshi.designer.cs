@@ -71,7 +71,7 @@ namespace RalreRen.Model.HRMS
 		/// <summary>
 		/// hisq
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_hisq", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="hisq", Storage="_hisq", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int sqno
 		{
 			get
@@ -222,7 +222,7 @@ namespace RalreRen.Model.HRMS
 		/// <summary>
 		/// rfid
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -256,6 +256,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tatroster.Entity = value;
+					this._rscd = (value != null) ? value.rscd : default(string);
 					this.SendPropertyChanged("tatroster");
 				}
 			}
@@ -277,6 +278,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}

@@ -141,7 +141,7 @@ namespace RalreRen.Model.HRMS {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -170,10 +170,10 @@ namespace RalreRen.Model.HRMS {
 			{
 				if ((this._tatshift.Entity != value))
 				{
-					// This only replaces the referenced entity and raises the events. It does not
-					// write sfcd.
+					// This replaces the referenced entity, copies its sfcd and raises the events.
 					this.SendPropertyChanging();
 					this._tatshift.Entity = value;
+					this._sfcd = (value != null) ? value.sfcd : default(string);
 					this.SendPropertyChanged("tatshift");
 				}
 			}

@@ -141,7 +141,7 @@ namespace RalreRen.Model.HRMS {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -170,9 +170,10 @@ namespace RalreRen.Model.HRMS {
 			{
 				if ((this._tatshift.Entity != value))
 				{
-					// Only the reference and the events change here. sfcd is left as it was.
+					// The reference, sfcd and the events change here.
 					this.SendPropertyChanging();
 					this._tatshift.Entity = value;
+					this._sfcd = (value != null) ? value.sfcd : default(string);
 					this.SendPropertyChanged("tatshift");
 				}
 			}

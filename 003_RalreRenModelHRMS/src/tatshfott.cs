@@ -150,7 +150,7 @@ namespace RalreRen.Model.HRMS {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -180,8 +180,9 @@ namespace RalreRen.Model.HRMS {
 				if ((this._tatshift.Entity != value))
 				{
 					this.SendPropertyChanging();
-					// Only the tatshift reference is swapped here. sfcd is not written.
+					// The tatshift reference is swapped here and sfcd follows it.
 					this._tatshift.Entity = value;
+					this._sfcd = (value != null) ? value.sfcd : default(string);
 					this.SendPropertyChanged("tatshift");
 				}
 			}
@@ -199,8 +200,9 @@ namespace RalreRen.Model.HRMS {
 				if ((this._tottype.Entity != value))
 				{
 					this.SendPropertyChanging();
-					// Only the tottype reference is swapped here. otcd is not written.
+					// The tottype reference is swapped here and otcd follows it.
 					this._tottype.Entity = value;
+					this._otcd = (value != null) ? value.otcd : default(string);
 					this.SendPropertyChanged("tottype");
 				}
 			}

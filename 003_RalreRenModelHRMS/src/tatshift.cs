@@ -375,7 +375,7 @@ namespace RalreRen.Model.HRMS {
 		
 		/// <summary>
 		/// CanBeNull=false marks the value as required in the mapping, even though the DbType
-		/// string does not say NOT NULL. tmin, tmot, ifio and rfid are mapped the same way.
+		/// string does not say NOT NULL. tmin, tmot and ifio are mapped the same way.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ecty", DbType="VarChar(1)", CanBeNull=false)]
 		public string ecty
@@ -751,7 +751,7 @@ namespace RalreRen.Model.HRMS {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

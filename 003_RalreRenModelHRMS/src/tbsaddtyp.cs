@@ -115,9 +115,9 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// CanBeNull=false, but the field starts null, so assign it before inserting.
+		/// Nullable, like the column; the field starts null.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

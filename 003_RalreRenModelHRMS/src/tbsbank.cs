@@ -113,9 +113,9 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// Required by the mapping but null after construction, so set it before insert.
+		/// Nullable, like the column, and null after construction.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

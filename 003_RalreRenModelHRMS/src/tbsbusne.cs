@@ -160,9 +160,9 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// Required by the mapping but null until assigned, so set it before inserting.
+		/// Nullable, like the column, and null until assigned.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

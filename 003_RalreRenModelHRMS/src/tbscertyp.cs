@@ -136,9 +136,9 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// Required by the mapping but null until set, so assign it before insert.
+		/// Nullable, like the column, and null until set.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

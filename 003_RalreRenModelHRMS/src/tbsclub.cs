@@ -8,7 +8,7 @@ using System.ComponentModel;
 namespace RalreRen.Model.HRMS
 {
 	/// <summary>
-	/// Maps to dbo.tbsclub. Only the key and rfid are required; every other column may be null.
+	/// Maps to dbo.tbsclub. Only the key is required; every other column may be null.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tbsclub")]
 	public class tbsclub : INotifyPropertyChanging, INotifyPropertyChanged
@@ -167,9 +167,9 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// Mapped as not nullable, so a value must be supplied before the row is inserted.
+		/// Mapped as nullable, like the column.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

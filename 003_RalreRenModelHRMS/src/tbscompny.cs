@@ -8,7 +8,7 @@ using System.ComponentModel;
 namespace RalreRen.Model.HRMS
 {
 	/// <summary>
-	/// Maps to dbo.tbscompny; key cpcd, with rfid also required. Rows are loaded straight into the
+	/// Maps to dbo.tbscompny; key cpcd. Rows are loaded straight into the
 	/// backing fields named in Storage, so reading data raises no change events.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tbscompny")]
@@ -208,7 +208,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

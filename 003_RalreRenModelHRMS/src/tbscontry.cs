@@ -126,9 +126,9 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// Required by the mapping; supply it before insert.
+		/// Nullable, like the column.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

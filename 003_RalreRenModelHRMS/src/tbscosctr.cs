@@ -8,7 +8,7 @@ using System.ComponentModel;
 namespace RalreRen.Model.HRMS
 {
 	/// <summary>
-	/// Maps to dbo.tbscosctr. Besides the key cccd, sccd and rfid are both mapped as non-null.
+	/// Maps to dbo.tbscosctr. Besides the key cccd, sccd is mapped as non-null.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tbscosctr")]
 	public class tbscosctr : INotifyPropertyChanging, INotifyPropertyChanged
@@ -145,7 +145,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

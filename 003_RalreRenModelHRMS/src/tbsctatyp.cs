@@ -8,7 +8,7 @@ using System.ComponentModel;
 namespace RalreRen.Model.HRMS
 {
 	/// <summary>
-	/// Maps to dbo.tbsctatyp. Only ctcd and rfid are required; ctnm may be null.
+	/// Maps to dbo.tbsctatyp. Only ctcd is required; ctnm and rfid may be null.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tbsctatyp")]
 	public class tbsctatyp : INotifyPropertyChanging, INotifyPropertyChanged
@@ -106,7 +106,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

@@ -120,9 +120,9 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// Non-null in the mapping, even though nothing here stops a null assignment.
+		/// Nullable in the mapping, like the column.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

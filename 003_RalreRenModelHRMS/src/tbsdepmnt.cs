@@ -164,9 +164,9 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// Mapped as non-null, although the setter takes null.
+		/// Mapped as nullable, like the column.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

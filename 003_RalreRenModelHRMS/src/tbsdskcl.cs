@@ -25,7 +25,7 @@ namespace RalreRen.Model.HRMS
         /// Storage points LINQ to SQL at the backing field, so rows loaded from the database bypass
         /// this setter.
         /// </summary>
-        [Column(Storage = "_rsid", DbType = "VarChar(64) NOT NULL", CanBeNull = false)]
+        [Column(Storage = "_rsid", DbType = "VarChar(64) NOT NULL", CanBeNull = false, IsPrimaryKey = true)]
         public string rsid
         {
             get
@@ -77,7 +77,7 @@ namespace RalreRen.Model.HRMS
             }
         }
 
-        [Column(Storage = "_rfid", DbType = "VarChar(64)", CanBeNull = false)]
+        [Column(Storage = "_rfid", DbType = "VarChar(64)")]
         public string rfid
         {
             get

@@ -84,7 +84,7 @@ namespace RalreRen.Model.HRMS
             }
         }
         
-        [Column(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+        [Column(Storage="_rfid", DbType="VarChar(64)")]
         public string rfid
         {
             get

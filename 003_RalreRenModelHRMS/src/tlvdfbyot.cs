@@ -216,7 +216,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[Column(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[Column(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -246,9 +246,10 @@ namespace RalreRen.Model.HRMS
 				if ((this._tlvleatyp.Entity != value))
 				{
 					this.SendPropertyChanging();
-					// Only the reference is replaced here; ltcd keeps its value, and from this
-					// point its setter throws for a different one.
+					// The reference is replaced here and ltcd follows it; from this point its
+					// setter throws for a different one.
 					this._tlvleatyp.Entity = value;
+					this._ltcd = (value != null) ? value.ltcd : default(string);
 					this.SendPropertyChanged("tlvleatyp");
 				}
 			}
@@ -266,8 +267,9 @@ namespace RalreRen.Model.HRMS
 				if ((this._tstdefcfg.Entity != value))
 				{
 					this.SendPropertyChanging();
-					// Only the reference is replaced; dfby is not written by this setter.
+					// The reference is replaced and dfby takes its dfnm.
 					this._tstdefcfg.Entity = value;
+					this._dfby = (value != null) ? value.dfnm : default(string);
 					this.SendPropertyChanged("tstdefcfg");
 				}
 			}

@@ -209,7 +209,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[Column(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[Column(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -240,6 +240,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tlvleatyp.Entity = value;
+					this._ltcd = (value != null) ? value.ltcd : default(string);
 					this.SendPropertyChanged("tlvleatyp");
 				}
 			}

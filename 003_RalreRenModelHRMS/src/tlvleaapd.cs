@@ -311,7 +311,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[Column(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[Column(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -342,6 +342,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tatroster.Entity = value;
+					this._rscd = (value != null) ? value.rscd : default(string);
 					this.SendPropertyChanged("tatroster");
 				}
 			}
@@ -360,6 +361,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tatshift.Entity = value;
+					this._sfcd = (value != null) ? value.sfcd : default(string);
 					this.SendPropertyChanged("tatshift");
 				}
 			}
@@ -377,9 +379,10 @@ namespace RalreRen.Model.HRMS
 				if ((this._tlvleaapp.Entity != value))
 				{
 					this.SendPropertyChanging();
-					// Only the reference changes here; apno is not written, and from this point
-					// its setter throws for a different value.
+					// The reference changes here and apno follows it; from this point its setter
+					// throws for a different value.
 					this._tlvleaapp.Entity = value;
+					this._apno = (value != null) ? value.apno : default(string);
 					this.SendPropertyChanged("tlvleaapp");
 				}
 			}
@@ -398,6 +401,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tlvleatyp.Entity = value;
+					this._ltcd = (value != null) ? value.ltcd : default(string);
 					this.SendPropertyChanged("tlvleatyp");
 				}
 			}
@@ -416,6 +420,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}

@@ -749,7 +749,7 @@ public class tlvleaapp : INotifyPropertyChanging, INotifyPropertyChanged
 
 
 
-	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull = false)]
+	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 
 	public string rfid
 
@@ -814,6 +814,7 @@ public class tlvleaapp : INotifyPropertyChanging, INotifyPropertyChanged
 				// Assigning here marks the EntityRef as assigned. From then on the lrcd setter
 				// throws.
 				this._tlvlearsn.Entity = value;
+				this._lrcd = (value != null) ? value.lrcd : default(string);
 
 				this.SendPropertyChanged("tlvlearsn");
 
@@ -850,6 +851,7 @@ public class tlvleaapp : INotifyPropertyChanging, INotifyPropertyChanged
 				this.SendPropertyChanging();
 
 				this._tlvleatyp.Entity = value;
+				this._ltcd = (value != null) ? value.ltcd : default(string);
 
 				this.SendPropertyChanged("tlvleatyp");
 
@@ -886,6 +888,7 @@ public class tlvleaapp : INotifyPropertyChanging, INotifyPropertyChanged
 				this.SendPropertyChanging();
 
 				this._tpsperson.Entity = value;
+				this._emno = (value != null) ? value.emno : default(string);
 
 				this.SendPropertyChanged("tpsperson");
 

@@ -530,7 +530,7 @@ public class tlvlealmt : INotifyPropertyChanging, INotifyPropertyChanged
 
 
 
-	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull = false)]
+	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 
 	public string rfid
 
@@ -593,6 +593,7 @@ public class tlvlealmt : INotifyPropertyChanging, INotifyPropertyChanged
 				this.SendPropertyChanging();
 
 				this._tlvleatyp.Entity = value;
+				this._ltcd = (value != null) ? value.ltcd : default(string);
 
 				this.SendPropertyChanged("tlvleatyp");
 
@@ -629,6 +630,7 @@ public class tlvlealmt : INotifyPropertyChanging, INotifyPropertyChanged
 				this.SendPropertyChanging();
 
 				this._tstdefcfg.Entity = value;
+				this._lmby = (value != null) ? value.dfnm : default(string);
 
 				this.SendPropertyChanged("tstdefcfg");
 

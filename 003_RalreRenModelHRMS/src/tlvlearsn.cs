@@ -207,7 +207,7 @@ public class tlvlearsn : INotifyPropertyChanging, INotifyPropertyChanged
 
 
 
-	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull = false)]
+	[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 
 	public string rfid
 

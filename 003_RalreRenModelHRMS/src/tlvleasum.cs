@@ -166,7 +166,7 @@ namespace RalreRen.Model.HRMS {
             }
         }
         
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
         public string rfid {
             get {
                 return this._rfid;
@@ -186,11 +186,11 @@ namespace RalreRen.Model.HRMS {
                 return this._tlvleatyp.Entity;
             }
             set {
-                // Only the reference is replaced. This setter does not write ltcd, so ltcd on this
-                // object keeps whatever value it held before.
+                // The reference is replaced and ltcd follows it.
                 if ((this._tlvleatyp.Entity != value)) {
                     this.SendPropertyChanging();
                     this._tlvleatyp.Entity = value;
+                    this._ltcd = (value != null) ? value.ltcd : default(string);
                     this.SendPropertyChanged("tlvleatyp");
                 }
             }
@@ -205,6 +205,7 @@ namespace RalreRen.Model.HRMS {
                 if ((this._tpsperson.Entity != value)) {
                     this.SendPropertyChanging();
                     this._tpsperson.Entity = value;
+                    this._emno = (value != null) ? value.emno : default(string);
                     this.SendPropertyChanged("tpsperson");
                 }
             }
@@ -219,6 +220,7 @@ namespace RalreRen.Model.HRMS {
                 if ((this._tstperiod.Entity != value)) {
                     this.SendPropertyChanging();
                     this._tstperiod.Entity = value;
+                    this._perd = (value != null) ? value.perd : default(string);
                     this.SendPropertyChanged("tstperiod");
                 }
             }

@@ -123,9 +123,9 @@ namespace RalreRen.Model.HRMS {
         }
         
         /// <summary>
-        /// The mapping marks rfid as non-null, so it needs a value before the row is saved.
+        /// The mapping marks rfid as nullable, like the column.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
         public string rfid {
             get {
                 return this._rfid;

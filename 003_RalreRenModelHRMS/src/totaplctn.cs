@@ -246,7 +246,7 @@ namespace RalreRen.Model.HRMS {
             }
         }
         
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
         public string rfid {
             get {
                 return this._rfid;
@@ -266,10 +266,11 @@ namespace RalreRen.Model.HRMS {
                 return this._tottype.Entity;
             }
             set {
-                // Only the reference is replaced; this setter does not copy anything into otcd.
+                // The reference is replaced and its otcd is copied into otcd.
                 if ((this._tottype.Entity != value)) {
                     this.SendPropertyChanging();
                     this._tottype.Entity = value;
+                    this._otcd = (value != null) ? value.otcd : default(string);
                     this.SendPropertyChanged("tottype");
                 }
             }
@@ -284,6 +285,7 @@ namespace RalreRen.Model.HRMS {
                 if ((this._tpsperson.Entity != value)) {
                     this.SendPropertyChanging();
                     this._tpsperson.Entity = value;
+                    this._emno = (value != null) ? value.emno : default(string);
                     this.SendPropertyChanged("tpsperson");
                 }
             }

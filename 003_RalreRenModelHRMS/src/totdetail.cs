@@ -300,7 +300,7 @@ namespace RalreRen.Model.HRMS {
             }
         }
         
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
         public string rfid {
             get {
                 return this._rfid;
@@ -320,10 +320,11 @@ namespace RalreRen.Model.HRMS {
                 return this._tottype.Entity;
             }
             set {
-                // Only the reference is replaced; otcd is not written by this setter.
+                // The reference is replaced and otcd follows it.
                 if ((this._tottype.Entity != value)) {
                     this.SendPropertyChanging();
                     this._tottype.Entity = value;
+                    this._otcd = (value != null) ? value.otcd : default(string);
                     this.SendPropertyChanged("tottype");
                 }
             }
@@ -338,6 +339,7 @@ namespace RalreRen.Model.HRMS {
                 if ((this._tpsperson.Entity != value)) {
                     this.SendPropertyChanging();
                     this._tpsperson.Entity = value;
+                    this._emno = (value != null) ? value.emno : default(string);
                     this.SendPropertyChanged("tpsperson");
                 }
             }

@@ -334,7 +334,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -363,11 +363,12 @@ namespace RalreRen.Model.HRMS
 			}
 			set
 			{
-				// Compares by reference. This setter never writes otcd and raises no otcd events.
+				// Compares by reference. This setter copies otcd from the type and raises no otcd events.
 				if ((this._tottype.Entity != value))
 				{
 					this.SendPropertyChanging();
 					this._tottype.Entity = value;
+					this._otcd = (value != null) ? value.otcd : default(string);
 					this.SendPropertyChanged("tottype");
 				}
 			}
@@ -386,6 +387,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tstdefcfg.Entity = value;
+					this._lmby = (value != null) ? value.dfnm : default(string);
 					this.SendPropertyChanged("tstdefcfg");
 				}
 			}

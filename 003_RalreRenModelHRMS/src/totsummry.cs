@@ -217,7 +217,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -250,6 +250,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tottype.Entity = value;
+					this._otcd = (value != null) ? value.otcd : default(string);
 					this.SendPropertyChanged("tottype");
 				}
 			}
@@ -264,12 +265,13 @@ namespace RalreRen.Model.HRMS
 			}
 			set
 			{
-				// Compares by reference and leaves emno untouched. The tottype and tstperiod
-				// setters behave the same way.
+				// Compares by reference and copies emno from the person. The tottype and tstperiod
+				// setters do the same with their keys.
 				if ((this._tpsperson.Entity != value))
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -288,6 +290,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tstperiod.Entity = value;
+					this._perd = (value != null) ? value.perd : default(string);
 					this.SendPropertyChanged("tstperiod");
 				}
 			}

@@ -267,7 +267,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -301,6 +301,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscosctr.Entity = value;
+					this._ccno = (value != null) ? value.cccd : default(string);
 					this.SendPropertyChanged("tbscosctr");
 				}
 			}
@@ -319,6 +320,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -337,6 +339,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tprsalitm.Entity = value;
+					this._itcd = (value != null) ? value.itcd : default(string);
 					this.SendPropertyChanged("tprsalitm");
 				}
 			}

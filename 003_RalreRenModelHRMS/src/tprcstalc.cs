@@ -168,10 +168,9 @@ namespace RalreRen.Model.HRMS
 				// unchanged.
 				if ((this._cccd != value))
 				{
-					// Two associations use cccd as their key, tprpubrst and tbscosctr. Only a
-					// loaded or assigned tprpubrst makes this setter throw. A loaded tbscosctr
-					// does not.
-					if (this._tprpubrst.HasLoadedOrAssignedValue)
+					// Two associations use cccd as their key, tprpubrst and tbscosctr. A loaded
+					// or assigned reference of either makes this setter throw.
+					if (this._tprpubrst.HasLoadedOrAssignedValue || this._tbscosctr.HasLoadedOrAssignedValue)
 					{
 						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
 					}
@@ -248,7 +247,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -283,6 +282,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tprpubrst.Entity = value;
+					this._cccd = (value != null) ? value.rscd : default(string);
 					this.SendPropertyChanged("tprpubrst");
 				}
 			}
@@ -301,6 +301,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tprsalitm.Entity = value;
+					this._itcd = (value != null) ? value.itcd : default(string);
 					this.SendPropertyChanged("tprsalitm");
 				}
 			}
@@ -319,6 +320,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscurncy.Entity = value;
+					this._crcd = (value != null) ? value.crcd : default(string);
 					this.SendPropertyChanged("tbscurncy");
 				}
 			}
@@ -337,6 +339,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscosctr.Entity = value;
+					this._cccd = (value != null) ? value.cccd : default(string);
 					this.SendPropertyChanged("tbscosctr");
 				}
 			}

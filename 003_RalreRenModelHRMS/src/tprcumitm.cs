@@ -234,7 +234,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -265,6 +265,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tprsalitm.Entity = value;
+					this._itcd = (value != null) ? value.itcd : default(string);
 					this.SendPropertyChanged("tprsalitm");
 				}
 			}
@@ -283,6 +284,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscurncy.Entity = value;
+					this._crcd = (value != null) ? value.crcd : default(string);
 					this.SendPropertyChanged("tbscurncy");
 				}
 			}

@@ -137,10 +137,9 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// This is mapped as not nullable, but a new object starts with null, so it must be set
-		/// before insert.
+		/// This is mapped as nullable, like the column, and a new object starts with null.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get

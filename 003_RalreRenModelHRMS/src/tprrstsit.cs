@@ -121,7 +121,7 @@ namespace RalreRen.Model.HRMS
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -157,8 +157,9 @@ namespace RalreRen.Model.HRMS
 				if ((previousValue != (object)value))
 				{
 					this.SendPropertyChanging();
-					// Only the reference is replaced here; itcd keeps its current value.
+					// The reference is replaced here and itcd follows it.
 					this._tprsalitm.Entity = value;
+					this._itcd = (value != null) ? value.itcd : default(string);
 					this.SendPropertyChanged("tprsalitm");
 				}
 			}

@@ -400,7 +400,7 @@ namespace RalreRen.Model.HRMS
 		/// This is the key for the tstrecst reference. It is locked the same way as emno once that
 		/// reference is loaded or assigned.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -439,6 +439,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscontry.Entity = value;
+					this._cocd = (value != null) ? value.cocd : default(string);
 					this.SendPropertyChanged("tbscontry");
 				}
 			}
@@ -457,6 +458,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscertyp.Entity = value;
+					this._ctcd = (value != null) ? value.ctcd : default(string);
 					this.SendPropertyChanged("tbscertyp");
 				}
 			}
@@ -475,6 +477,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -493,6 +496,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tstrecst.Entity = value;
+					this._rfid = (value != null) ? value.rfid : default(string);
 					this.SendPropertyChanged("tstrecst");
 				}
 			}

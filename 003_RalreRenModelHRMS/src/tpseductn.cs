@@ -458,10 +458,10 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// Marked non-nullable for LINQ to SQL and also serves as the key into tstrecst. The setter
+		/// Marked nullable for LINQ to SQL and also serves as the key into tstrecst. The setter
 		/// therefore throws once that reference is loaded or assigned.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -503,6 +503,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbsedulev.Entity = value;
+					this._elcd = (value != null) ? value.elcd : default(string);
 					this.SendPropertyChanged("tbsedulev");
 				}
 			}
@@ -522,6 +523,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscontry.Entity = value;
+					this._cocd = (value != null) ? value.cocd : default(string);
 					this.SendPropertyChanged("tbscontry");
 				}
 			}
@@ -541,6 +543,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -560,6 +563,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tstrecst.Entity = value;
+					this._rfid = (value != null) ? value.rfid : default(string);
 					this.SendPropertyChanged("tstrecst");
 				}
 			}

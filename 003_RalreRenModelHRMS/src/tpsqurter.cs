@@ -546,10 +546,10 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// This field is mapped as non-nullable and is also the foreign key to tstrecst. It locks
+		/// This field is mapped as nullable and is also the foreign key to tstrecst. It locks
 		/// like emno once that reference is loaded or assigned.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -580,11 +580,12 @@ namespace RalreRen.Model.HRMS
 			}
 			set
 			{
-				// This only swaps the referenced entity and raises the events around the swap.
+				// This swaps the referenced entity, copies its emno and raises the events around the swap.
 				if ((this._tpsperson.Entity != value))
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -603,6 +604,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscurncy.Entity = value;
+					this._crcd = (value != null) ? value.crcd : default(string);
 					this.SendPropertyChanged("tbscurncy");
 				}
 			}
@@ -621,6 +623,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tstrecst.Entity = value;
+					this._rfid = (value != null) ? value.rfid : default(string);
 					this.SendPropertyChanged("tstrecst");
 				}
 			}

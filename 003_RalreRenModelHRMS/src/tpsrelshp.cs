@@ -419,10 +419,10 @@ namespace RalreRen.Model.HRMS
 		}
 		
 		/// <summary>
-		/// Mapped as non-nullable and also the key for tstrecst. It locks like emno once that
+		/// Mapped as nullable and also the key for tstrecst. It locks like emno once that
 		/// reference is loaded or assigned.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -457,6 +457,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -475,6 +476,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscontry.Entity = value;
+					this._cocd = (value != null) ? value.cocd : default(string);
 					this.SendPropertyChanged("tbscontry");
 				}
 			}
@@ -493,6 +495,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbsarea.Entity = value;
+					this._arcd = (value != null) ? value.arcd : default(string);
 					this.SendPropertyChanged("tbsarea");
 				}
 			}
@@ -511,6 +514,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbsreltyp.Entity = value;
+					this._rtcd = (value != null) ? value.rtcd : default(string);
 					this.SendPropertyChanged("tbsreltyp");
 				}
 			}
@@ -529,6 +533,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tstrecst.Entity = value;
+					this._rfid = (value != null) ? value.rfid : default(string);
 					this.SendPropertyChanged("tstrecst");
 				}
 			}

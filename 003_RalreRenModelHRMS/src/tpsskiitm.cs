@@ -233,10 +233,10 @@ namespace RalreRen.Model.HRMS {
 		}
 		
 		/// <summary>
-		/// rfid is mapped as not nullable but backs no association in this class, so no reference
+		/// rfid is mapped as nullable and backs no association in this class, so no reference
 		/// locks it.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -263,12 +263,13 @@ namespace RalreRen.Model.HRMS {
 			}
 			set
 			{
-				// Only the held object is replaced; racd is not changed here. Reassigning the same
+				// The held object is replaced and racd follows it. Reassigning the same
 				// instance raises no events.
 				if ((this._tbsrating.Entity != value))
 				{
 					this.SendPropertyChanging();
 					this._tbsrating.Entity = value;
+					this._racd = (value != null) ? value.racd : default(string);
 					this.SendPropertyChanged("tbsrating");
 				}
 			}
@@ -287,6 +288,7 @@ namespace RalreRen.Model.HRMS {
 				{
 					this.SendPropertyChanging();
 					this._tbsratdtl.Entity = value;
+					this._rtcd = (value != null) ? value.rtcd : default(string);
 					this.SendPropertyChanged("tbsratdtl");
 				}
 			}
@@ -308,6 +310,8 @@ namespace RalreRen.Model.HRMS {
 				{
 					this.SendPropertyChanging();
 					this._tpsskill.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
+					this._sqno = (value != null) ? value.sqno : default(int);
 					this.SendPropertyChanged("tpsskill");
 				}
 			}
@@ -326,6 +330,7 @@ namespace RalreRen.Model.HRMS {
 				{
 					this.SendPropertyChanging();
 					this._tbssklitm.Entity = value;
+					this._sicd = (value != null) ? value.sicd : default(string);
 					this.SendPropertyChanged("tbssklitm");
 				}
 			}

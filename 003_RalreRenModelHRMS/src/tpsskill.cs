@@ -214,9 +214,9 @@ namespace RalreRen.Model.HRMS {
 		}
 		
 		/// <summary>
-		/// rfid is required and, unlike the other audit fields, links to a tstrecst row.
+		/// rfid, unlike the other audit fields, links to a tstrecst row.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_rfid", DbType="VarChar(64)")]
 		public string rfid
 		{
 			get
@@ -248,12 +248,13 @@ namespace RalreRen.Model.HRMS {
 			}
 			set
 			{
-				// Only the held object is replaced; stcd is not changed here. Assigning the same
+				// The held object is replaced and stcd follows it. Assigning the same
 				// instance again raises no events.
 				if ((this._tbsskltyp.Entity != value))
 				{
 					this.SendPropertyChanging();
 					this._tbsskltyp.Entity = value;
+					this._stcd = (value != null) ? value.stcd : default(string);
 					this.SendPropertyChanged("tbsskltyp");
 				}
 			}
@@ -274,6 +275,7 @@ namespace RalreRen.Model.HRMS {
 				{
 					this.SendPropertyChanging();
 					this._tpsperson.Entity = value;
+					this._emno = (value != null) ? value.emno : default(string);
 					this.SendPropertyChanged("tpsperson");
 				}
 			}
@@ -292,6 +294,7 @@ namespace RalreRen.Model.HRMS {
 				{
 					this.SendPropertyChanging();
 					this._tstrecst.Entity = value;
+					this._rfid = (value != null) ? value.rfid : default(string);
 					this.SendPropertyChanged("tstrecst");
 				}
 			}

@@ -244,8 +244,8 @@ namespace RalreRen.Model.HRMS
 		}
 
 		/// <summary>
-		/// Many-to-one link to the course through trcd. This setter replaces only the entity
-		/// reference.
+		/// Many-to-one link to the course through trcd. This setter replaces the entity reference
+		/// and copies its trcd.
 		/// </summary>
 		[Association(Name="ttrtraing_ttrtraatt", Storage="_ttrtraing", ThisKey="trcd", IsForeignKey=true)]
 		public ttrtraing ttrtraing
@@ -260,6 +260,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._ttrtraing.Entity = value;
+					this._trcd = (value != null) ? value.trcd : default(string);
 					this.SendPropertyChanged("ttrtraing");
 				}
 			}

@@ -847,6 +847,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbscurncy.Entity = value;
+					this._crcd = (value != null) ? value.crcd : default(string);
 					this.SendPropertyChanged("tbscurncy");
 				}
 			}
@@ -869,6 +870,7 @@ namespace RalreRen.Model.HRMS
 				{
 					this.SendPropertyChanging();
 					this._tbstratyp.Entity = value;
+					this._ttcd = (value != null) ? value.ttcd : default(string);
 					this.SendPropertyChanged("tbstratyp");
 				}
 			}

@@ -123,15 +123,15 @@ namespace RalreRen.Tests
         {
             db.Execute("insert into tbsctatyp (ctcd, ctnm) values ('M', 'Mobile'), ('H', 'Home')");
             db.Execute("insert into tstrecst (rfid, stus) values ('r1', 'A'), ('r2', 'D'), ('r3', 'A')");
-            db.Execute("insert into tpscontct (emno, sqno, ctcd, cota1, rfid) values ('E1', 1, 'M', '5550101', 'r1'), ('E1', 2, 'H', '5550102', 'r2'), ('E2', 1, 'M', '5550103', 'r3')");
-            Assert.Equal(new[] { "5550101/Mobile/A/Ann Lee", "5550102/Home/D/Ann Lee" }, Rows(Select(new pscontctDal().GetSelectedRecords<object>, Filter("stfn", "Ann")), "cota1", "ctnm", "stus", "stfn"));
+            db.Execute("insert into tpscontct (emno, sqno, ctcd, cota1, rfid) values ('E1', 1, 'M', '5550101', 'r1'), ('E1', 2, 'H', '5550102', 'r2'), ('E2', 1, 'M', '5550103', 'r3'), ('E1', 3, 'M', '5550104', null)");
+            Assert.Equal(new[] { "5550101/Mobile/A/Ann Lee", "5550102/Home/D/Ann Lee", "5550104/Mobile//Ann Lee" }, Rows(Select(new pscontctDal().GetSelectedRecords<object>, Filter("stfn", "Ann")), "cota1", "ctnm", "stus", "stfn"));
         }
 
         [Fact]
         public void ContractsInTheEffectiveRangeBringTheTypeName()
         {
             db.Execute("insert into tbsctrtyp (ctcd, ctnm) values ('P', 'Permanent')");
-            db.Execute("insert into tpscontrt (emno, sqno, ctcd, crnm, efdt) values ('E1', 1, 'P', 'C-1', @p0), ('E1', 2, 'P', 'C-2', @p1), ('E2', 1, 'P', 'C-3', @p2)",
+            db.Execute("insert into tpscontrt (emno, sqno, ctcd, ctnm, efdt) values ('E1', 1, 'P', 'C-1', @p0), ('E1', 2, 'P', 'C-2', @p1), ('E2', 1, 'P', 'C-3', @p2)",
                 new DateTime(2023, 1, 1), new DateTime(2024, 1, 31, 17, 0, 0), new DateTime(2024, 2, 1));
             Assert.Equal(new[] { "C-2/Permanent/S001" }, Rows(Select(new pscontrtDal().GetSelectedRecords<object>, Filter("from|efdt", "2024-01-01", "to|efdt", "2024-01-31")), "crnm", "ctnm", "sfid"));
         }
