@@ -23,17 +23,16 @@ namespace RalreRen.HRMS.HRMSData.Attendance
             try
             {
                 string where = BuildWhereSql("sfcd,from|lmtm,to|lmtm,lmur", _parameter);
-                var tmp = from p in gDB.tatshfelies.Where(@where)
+                var query = from p in gDB.tatshfelies.Where(@where)
                         join o in gDB.tatshifts
                               on p.sfcd equals o.sfcd
                         select new { p.sfcd, p.eact, p.eotm, p.lmtm, p.lmur, o.sfnm, p.rfid };
-                var dx = tmp.Cast<T>().ToList();
+                var records = query.Cast<T>().ToList();
                 // Counts every match before paging, so the total stays the full count. For
                 // example, 25 matches with start 20 and num 10 return 5 rows, and the total is 25.
-                totalRecordCount = dx.Count;
+                totalRecordCount = records.Count;
                 // Without paging, start and num are ignored.
-                var t = paging ? dx.Skip(start).Take(num).ToList() : dx;
-                return t;
+                return paging ? records.Skip(start).Take(num).ToList() : records;
             }
             catch (UtilException e)
             {

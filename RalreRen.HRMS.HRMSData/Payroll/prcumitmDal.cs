@@ -22,14 +22,14 @@ namespace RalreRen.HRMS.HRMSData.Payroll
             {
                 // The filters are split by table: run number and period go to the items, sfid,
                 // stfn and emno to the employees.
-                string sql1 = BuildWhereSql("rnno,perd", _parameter);
-                IQueryable<tprcumitm> q20 = gDB.tprcumitms.Where(sql1);
-                string sql4 = BuildWhereSql("sfid,stfn,emno", _parameter);
-                IQueryable<vw_employment> q4 = gDB.vw_employments.Where(sql4);
+                string itemWhere = BuildWhereSql("rnno,perd", _parameter);
+                IQueryable<tprcumitm> items = gDB.tprcumitms.Where(itemWhere);
+                string employeeWhere = BuildWhereSql("sfid,stfn,emno", _parameter);
+                IQueryable<vw_employment> employees = gDB.vw_employments.Where(employeeWhere);
 
                 // Inner join on emno, so items without a matching employee row are dropped.
-                var q5 = q20.Join(
-                    q4,
+                var query = items.Join(
+                    employees,
                     p => p.emno,
                     t => t.emno,
                     (p, t) => new
@@ -53,7 +53,7 @@ namespace RalreRen.HRMS.HRMSData.Payroll
 
                 // The query runs here. With 25 rows, start 20 and num 10, five rows are returned
                 // and the total is 25.
-                List<object> resultJoin = q5.ToList();
+                List<object> resultJoin = query.ToList();
                 totalRecordCount = resultJoin.Count;
                 List<object> result;
                 if (paging)

@@ -25,13 +25,11 @@ namespace RalreRen.HRMS.HRMSData.Payroll
                 string strCode = "vacd,vanm";
                 string whereStr = this.BuildWhereSql(strCode, _parameter);
 
-                var cust = gDB.tprvarbles.Where(whereStr);
+                var query = gDB.tprvarbles.Where(whereStr);
 
-                var cust1 = from p in cust
-                            select p;
                 // The whole filtered table is loaded into memory before paging, so Skip and Take
                 // run in memory rather than in the database.
-                var queryList = cust1.Cast<T>().ToList<T>();
+                var queryList = query.Cast<T>().ToList<T>();
                 // The total is taken before paging, so callers get the full match count for page
                 // navigation.
                 totalRecordCount = queryList.Count;

@@ -28,7 +28,7 @@ namespace RalreRen.HRMS.HRMSData.Personal
                 string strWhere1 = BuildWhereSql("sfid,stfn,emno", _parameter);
  
                 // Inner joins drop events with no matching employment row or event type.
-                var session =  gDB.tpsevents.Where(strWhere)
+                var query =  gDB.tpsevents.Where(strWhere)
                                   .Join(
                                   gDB.vw_employments.Where(strWhere1),
                                   p=>p.emno,
@@ -60,7 +60,7 @@ namespace RalreRen.HRMS.HRMSData.Personal
                                   });
                                   
                 // T must be the anonymous type built above, or Cast fails.
-                List<T> data = session.Cast<T>().ToList<T>();
+                List<T> data = query.Cast<T>().ToList<T>();
                 totalRecordCount = data.Count;
 
                 List<T> result = null;

@@ -26,11 +26,11 @@ namespace RalreRen.HRMS.HRMSData.Personal
                 // range on that column.
                 string whereStr = this.BuildWhereSql("hccd,hcnm,from|lmtm,to|lmtm,lmur", _parameter);
 
-                var cust = gDB.tpshctcfgs.Where(whereStr);
+                var settings = gDB.tpshctcfgs.Where(whereStr);
 
                 // Both joins are inner joins, so a setting whose xdef or ydef has no matching dfnm
                 // in tstdefcfgs is left out of the result.
-                var cust1 = from p in cust
+                var query = from p in settings
                             join o in gDB.tstdefcfgs
                                 on p.xdef equals o.dfnm 
                             join s in gDB.tstdefcfgs
@@ -52,7 +52,7 @@ namespace RalreRen.HRMS.HRMSData.Personal
                 // HRMSRes and not from the database, so repeats made by the two joins to
                 // tstdefcfgs collapse only when every projected field, including both label texts,
                 // matches.
-                List<T> queryList = cust1.AsEnumerable().Distinct().Cast<T>().ToList<T>();
+                List<T> queryList = query.AsEnumerable().Distinct().Cast<T>().ToList<T>();
                 // The total is counted after Distinct and before paging, so it reports all
                 // matching rows, not just one page.
                 totalRecordCount = queryList.Count;

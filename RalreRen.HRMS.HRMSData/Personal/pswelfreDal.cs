@@ -24,13 +24,13 @@ namespace RalreRen.HRMS.HRMSData.Personal
                 var srchwhere_t = BuildWhereSql("sfid,stfn,emno", _parameter);
 
                 // Inner joins drop any grant that lacks a matching employment row or welfare type.
-                var tempL4 = from p in gDB.tpswelfres.Where(srchwhere_p)
-                             join t in gDB.vw_employments.Where(srchwhere_t) on p.emno equals t.emno
-                             join s in gDB.tbswlftyps on p.wtcd equals s.wtcd
-                             select new {p.emno, p.sqno, p.remk, p.lmtm, p.lmur, t.sfid, stfn = t.ntnm, p.isdt, p.wtcd, s.wtnm, p.rfid};
+                var query = from p in gDB.tpswelfres.Where(srchwhere_p)
+                            join t in gDB.vw_employments.Where(srchwhere_t) on p.emno equals t.emno
+                            join s in gDB.tbswlftyps on p.wtcd equals s.wtcd
+                            select new {p.emno, p.sqno, p.remk, p.lmtm, p.lmur, t.sfid, stfn = t.ntnm, p.isdt, p.wtcd, s.wtnm, p.rfid};
                 // Every matching row is loaded before counting, so totalRecordCount covers all
                 // matches and the paging below happens in memory.
-                var records = tempL4.Cast<T>().ToList();
+                var records = query.Cast<T>().ToList();
                 totalRecordCount = records.Count;
                 List<T> _records = null;
                 if (paging) _records = records.Skip(start).Take(num).ToList(); else _records = records;

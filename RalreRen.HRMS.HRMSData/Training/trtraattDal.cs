@@ -28,7 +28,7 @@ namespace RalreRen.HRMS.HRMSData.Training
 
                 // Inner join on emno, so a record whose employee has no matching row in
                 // vw_employments is left out of both the results and the count.
-                var QueryText = gDB.ttrtraatts.Where(WhereSql)
+                var query = gDB.ttrtraatts.Where(WhereSql)
                     .Join(gDB.vw_employments.Where(WhereSql_Em), p => p.emno, t => t.emno,
                         (p, t) => new
                         {
@@ -51,18 +51,18 @@ namespace RalreRen.HRMS.HRMSData.Training
                 // Materialising here runs the whole filtered join and loads every row, so paging
                 // below happens in memory and the total count covers all matches, not just the
                 // page.
-                var Return = QueryText.Cast<T>().ToList<T>();
-                totalRecordCount = Return.Count;
+                var records = query.Cast<T>().ToList<T>();
+                totalRecordCount = records.Count;
                 List<T> t_Result = null;
 
                 if (paging)
                 {
                     // A start past the end gives an empty list.
-                    t_Result = Return.Skip(start).Take(num).ToList<T>();
+                    t_Result = records.Skip(start).Take(num).ToList<T>();
                 }
                 else
                 {
-                    t_Result = Return;
+                    t_Result = records;
                 }
 
                 result = t_Result;
